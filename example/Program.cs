@@ -19,6 +19,8 @@ public static class Program {
 		main.audios = new AudioClip[] { new AudioClip(), new AudioClip(), new AudioClip() };
 		main.tapToPlayObj = new GameObject();
 		main.menuButtonsObj = new GameObject();
+		main.leaderboard = main.gameObject.AddComponent<LeaderboardClass>();
+		main.leaderboardId = "best";
 		clock.dots = new DotClass[4];
 		for(int i = 0; i < clock.dots.Length; i++){
 			GameObject dot = new GameObject();

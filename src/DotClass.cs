@@ -53,6 +53,7 @@ public class DotClass : MonoBehaviour {
 					mainClass.bestScore = mainClass.score;
 					PlayerPrefs.SetInt("bestScore", mainClass.bestScore);
 					mainClass.bestScoreText.text = "BEST "+mainClass.bestScore;
+					mainClass.leaderboard.AddScoreToLeaderboard(mainClass.leaderboardId, mainClass.bestScore);
 				}
 						
 				if(!mainClass.audioOff){

@@ -11,6 +11,8 @@ public class MainClass : MonoBehaviour {
 	public Animation noAdsInfo;
 	public AudioSource audioComponent;
 	public AudioClip[] audios;
+	public LeaderboardClass leaderboard;
+	public string leaderboardId;
 
 	public GameObject[] lines {
 		get { return clocks[curClock].lines; }
